@@ -226,7 +226,7 @@ namespace LANNOLOR.Amelia.Navigator.Constants
         public const string StatisticsInitSectionName = "InitConditions";
         /// <summary>
         /// Statistics subsection keys; StopCriterion and StopCriterionMatrix are different keys,
-        /// neither a prefix match of the other.
+        /// although the first is a prefix of the second.
         /// </summary>
         public const string StatisticsJobListSectionName = "JobList";
         public const string StatisticsStopCriterionSectionName = "StopCriterion";

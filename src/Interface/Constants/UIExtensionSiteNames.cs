@@ -6,8 +6,7 @@ namespace LANNOLOR.Amelia.Navigator.Interface.Constants
     public class UIExtensionSiteNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.UIExtensionSiteNames
     {
         /// <summary>
-        /// Only public members can be declared in an empty class; this constructor allows instances
-        /// for code that needs them.
+        /// Empty constructor; it allows instances for code that needs them.
         /// </summary>
         public UIExtensionSiteNames()
         {
